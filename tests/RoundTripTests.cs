@@ -8,7 +8,7 @@ using Xunit;
 namespace TorchRemote.Models.Tests
 {
 	/// <summary>
-	/// Each job's records, written with System.Text.Json's default options and read back.
+	/// Each record, written with System.Text.Json's default options and read back.
 	/// </summary>
 	public class RoundTripTests
 	{
